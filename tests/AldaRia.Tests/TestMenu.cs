@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using AxWMPLib;
@@ -179,15 +180,36 @@ namespace AldaRia.Tests
             }
         }
 
+        static string[] Xdotool(string argomenti)
+        {
+            var avvio = new ProcessStartInfo("xdotool", argomenti) { UseShellExecute = false, RedirectStandardOutput = true };
+            using (Process xdotool = Process.Start(avvio))
+            {
+                string uscita = xdotool.StandardOutput.ReadToEnd();
+                xdotool.WaitForExit();
+                return uscita.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            }
+        }
+
         [Fact]
         public void Uscita_EscNelMenuChiudeIlProgramma()
         {
-            var avvio = new ProcessStartInfo("mono", "\"" + typeof(fMenu).Assembly.Location + "\"") { UseShellExecute = false };
+            // Menus of the other tests may still hold windows on this display; the program's is the
+            // new one.
+            string[] altre = Xdotool("search --name \"Main Menu\"");
+            var avvio = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AldaRia.exe") + "\"") { UseShellExecute = false };
             using (Process programma = Process.Start(avvio))
             {
                 try
                 {
-                    Process.Start("xdotool", "search --sync --name \"Main Menu\" windowfocus --sync key Escape").WaitForExit(30000);
+                    string finestra = null;
+                    for (int i = 0; i < 300 && finestra == null && !programma.HasExited; i++)
+                    {
+                        System.Threading.Thread.Sleep(100);
+                        finestra = Xdotool("search --onlyvisible --name \"Main Menu\"").Except(altre).FirstOrDefault();
+                    }
+                    Assert.NotNull(finestra);
+                    Xdotool("windowfocus --sync " + finestra + " key Escape");
                     Assert.True(programma.WaitForExit(30000));
                     Assert.Equal(1, programma.ExitCode);
                 }
