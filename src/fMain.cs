@@ -160,8 +160,10 @@ namespace AldaRia
                             tmrAnimazioni.Enabled = true;
                             // Each press moves the cutscene on by one stage. Stage 1 hides
                             // pctAnimazioneInizio, and tmrInizio waits for exactly that, so the
-                            // game does not start until A is pressed.
+                            // game does not start until A is pressed. A then stays ignored until
+                            // the boss portal or stage 3 re-arms it.
                             Animazioni++;
+                            AnimazioneBoss = false;
                         }
 
                         break;

@@ -78,8 +78,11 @@ namespace AldaRia.Tests
                 Assert.Equal(660, Pct(f, "pctBoss").Left);
 
                 f.Premi(Keys.A);
+                // A second A during the intro is ignored; it would start the boss cutscene.
+                f.Premi(Keys.A);
                 f.Evento("tmrAnimazioni_Tick");
                 Assert.False(Pct(f, "pctAnimazioneInizio").Visible);
+                Assert.Equal(1, f.Leggi<int>("Animazioni"));
                 f.Evento("tmrInizio_Tick", 38);
                 Assert.False(Pct(f, "pctBoss").Visible);
                 Assert.False(f.Leggi<bool>("Tastiera"));
