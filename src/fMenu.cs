@@ -165,11 +165,11 @@ namespace AldaRia
                     // then stays put.
                     if (pctSpeaker.Top < -45)
                     {
-                        tmrAnimazioni.Enabled = false;
+                        tmrSpeaker.Enabled = false;
                     }
                     else
                     {
-                        tmrAnimazioni.Interval = 1;
+                        tmrSpeaker.Interval = 1;
                         pctSpeaker.Top -= 3;
                     }
                     break;
