@@ -1106,7 +1106,7 @@ namespace AldaRia
                     Durata = Fine - Inizio;
                     // The int cast truncates, so 95.8 seconds is reported as 95.
                     Win.SecondiTrascorsiWin = (int)Durata.TotalSeconds;
-                    this.Hide();
+                    this.Close();
                     Win.Show();
 
                     break;

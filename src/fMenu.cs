@@ -94,6 +94,9 @@ namespace AldaRia
                 }
                 Hide();
                 ff.ShowDialog();
+                // ShowDialog returns once the game form closes, which does not dispose it; this
+                // stops its timers.
+                ff.Dispose();
             }
             else
             {
