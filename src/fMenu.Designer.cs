@@ -569,7 +569,7 @@ namespace AldaRia
             this.Name = "fMenu";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Main Menu";
-            this.Load += new System.EventHandler(this.FMain_Load);
+            this.Load += new System.EventHandler(this.FMenu_Load);
             this.grbDifficolta.ResumeLayout(false);
             this.grbDifficolta.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pctAnimazione1)).EndInit();

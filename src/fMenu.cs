@@ -109,7 +109,7 @@ namespace AldaRia
                 pctPortale.Height += 10;
             }
         }
-        void FMain_Load(object sender, EventArgs e)             // Queste lineee di codice fanno partire la traccia audio la quale farà partire l'animazione dell'altoparlante
+        void FMenu_Load(object sender, EventArgs e)             // Queste lineee di codice fanno partire la traccia audio la quale farà partire l'animazione dell'altoparlante
         {
             //Attivo settaggi iniziali
             grbDifficolta.Enabled = false;
